@@ -78,8 +78,8 @@ namespace J2_Cash_Drawer_Test
 		[DllImport("inpout32.dll", EntryPoint = "Out32", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
 		public static extern void Outp(int PortAddress, int Value);
 		
-		public const byte addr = (byte)0x4E;
-		public const byte dataport = (byte)0x4F;
+		public const byte addr = 0x4E;
+		public const byte dataport = 0x4F;
 		public byte Din = 0;
 
 		private void Open1Direct_Click(object sender, System.EventArgs e)
