@@ -240,27 +240,27 @@ namespace J2_Cash_Drawer_Test
 		
 		private void GPIOSetup()
 		{
-			Outp(0x4E, 0x87);
-			Outp(0x4E, 0x87);
-			Outp(0x4E, 0x07);
-			Outp(0x4F, 0x09);
-			Outp(0x4E, 0xE5);
+			Outp(addr, 0x87);
+			Outp(addr, 0x87);
+			Outp(addr, 0x07);
+			Outp(dataport, 0x09);
+			Outp(addr, 0xE5);
 		}
 		private void GPIODisable()
 		{
-			Outp(0x4E, 0xAA);
+			Outp(addr, 0xAA);
 		}
 		private void MakePin6input()
 		{
 			GPIOSetup();
-			Outp(0x4F, 0xBB);
+			Outp(dataport, 0xBB);
 			GPIODisable();
 		}
 		
 		private void MakePin6GND()
 		{
 			GPIOSetup();
-			Outp(0x4f, 0xfb);
+			Outp(dataport, 0xfb);
 			GPIODisable();
 		}
 		private void CheckBox1_CheckedChanged(object sender, System.EventArgs e)
