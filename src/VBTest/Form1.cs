@@ -39,7 +39,6 @@ namespace J2_Cash_Drawer_Test
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception e1 = ex;
 				OpenCom10.Enabled = false;
 				Label6.Text = "Comm Port 10 is not configured";
 				Label6.Show();
@@ -56,7 +55,6 @@ namespace J2_Cash_Drawer_Test
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception e2 = ex;
 				OpenCom11.Enabled = false;
 				Label7.Text = "Comm Port 11 is not configured";
 				Label7.Show();
